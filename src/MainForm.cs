@@ -57,6 +57,8 @@ public partial class MainForm : Form
    public MainForm()
    {
       InitializeComponent();
+      // Mono sizes the toolbar's text box to its text; this keeps its designed width
+      Tst_Addr.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
 
       FLog  = new FileLog(Application.StartupPath);
       TerminalView.FLog = FLog;
@@ -106,7 +108,7 @@ public partial class MainForm : Form
    {
       // Setting Text raises TextChanged, which applies the saved address to the device and saves
       // it again.
-      Tst_Addr.Text = Properties.Settings.Default.CommAddr.ToString();
+      Tst_Addr.TextBox.Text = Properties.Settings.Default.CommAddr.ToString();
 
       // Each selection raises SelectedIndexChanged, which pushes the level to the device, protocol
       // and connection. The DataSource must already be bound, as it is in Load.
@@ -430,9 +432,8 @@ public partial class MainForm : Form
       try
       {
          // Convert addr
-         var Addr = Convert.ToInt16(Tst_Addr.Text);
-         // Convert.ToInt16 accepts -32768..32767, and the byte cast keeps only the low 8 bits. For
-         // example, "300" becomes 44 and "-1" becomes 255. Empty or non-numeric text throws and
+         var Addr = Convert.ToByte(Tst_Addr.Text);
+         // Convert.ToByte accepts 0..255 only. Empty, non-numeric or out-of-range text throws and
          // lands in the catch.
          CydarenSensor.CommAddr = (byte)Addr;
 
