@@ -133,6 +133,7 @@ public partial class MainForm : Form
       // FileLog_Levels. The enum values must therefore equal their positions.
       Properties.Settings.Default.ProtLogLevel   = Tscb_ProtLog.ComboBox.SelectedIndex;
       Properties.Settings.Default.ConnLogLevel   = Tscb_ConnLog.ComboBox.SelectedIndex;
+      Properties.Settings.Default.TerminalView   = Tsb_Logs.Checked;
 
       Properties.Settings.Default.Save();
    }
