@@ -90,7 +90,7 @@ public partial class SerialPortConnection : LogSource
          throw new InvalidOperationException("Port is not open");
 
       P.Write(Data, 0, Data.Length);
-      Log(FileLog_Levels.Debug, Color.Blue, "TX " + BitConverter.ToString(Data).Replace('-', ' '));
+      Log(FileLog_Levels.Debug, Color.Blue, "TX " + Hex(Data));
       TxBytes += (ulong)Data.Length;
       Event_TxRxCount?.Invoke(TxBytes, RxBytes);
    }
@@ -120,7 +120,7 @@ public partial class SerialPortConnection : LogSource
 
          var Data = new byte[Count];
          Array.Copy(Buffer, Data, Count);
-         Log(FileLog_Levels.Debug, Color.DarkGreen, "RX " + BitConverter.ToString(Data).Replace('-', ' '));
+         Log(FileLog_Levels.Debug, Color.DarkGreen, "RX " + Hex(Data));
          RxBytes += (ulong)Count;
          Event_TxRxCount?.Invoke(TxBytes, RxBytes);
          Event_RxData?.Invoke(Data);

@@ -70,6 +70,7 @@ public class ModbusMaster : LogSource
       }
       var Crc = Crc16(Frame, Frame.Count);
       Frame.AddRange(new[] { (byte)Crc, (byte)(Crc >> 8) });
+      var RequestFrame = Frame.ToArray();
 
       lock (RequestLock)
       {
@@ -85,8 +86,8 @@ public class ModbusMaster : LogSource
                Thread.Sleep(BurstDelay);
             }
 
-            LConn.Send(Frame.ToArray());
-            Log(FileLog_Levels.Debug, Color.Blue, "Request " + BitConverter.ToString(Frame.ToArray()).Replace('-', ' '));
+            LConn.Send(RequestFrame);
+            Log(FileLog_Levels.Debug, Color.Blue, "Request " + Hex(RequestFrame));
             Stat.Snd++;
 
             var Result = AnswerCheck(AnswerWait(), Addr, Func);
@@ -110,7 +111,7 @@ public class ModbusMaster : LogSource
       {
          lock (RxBuffer)
          {
-            var Length = RxBuffer.Count < 3 ? 5 : (RxBuffer[1] & 0x80) != 0 ? 5 : RxBuffer[1] == 16 ? 8 : 5 + RxBuffer[2];
+            var Length = RxBuffer.Count < 3 || (RxBuffer[1] & 0x80) != 0 ? 5 : RxBuffer[1] == 16 ? 8 : 5 + RxBuffer[2];
             if (RxBuffer.Count >= Length || (DateTime.Now >= Deadline && RxBuffer.Count > 0))
                return new List<byte>(RxBuffer);
          }
@@ -129,7 +130,7 @@ public class ModbusMaster : LogSource
          Log(FileLog_Levels.Error, Color.Red, "No answer");
          return null;
       }
-      Log(FileLog_Levels.Debug, Color.DarkGreen, "Answer " + BitConverter.ToString(Answer.ToArray()).Replace('-', ' '));
+      Log(FileLog_Levels.Debug, Color.DarkGreen, "Answer " + Hex(Answer.ToArray()));
 
       var Error = Answer.Count < 5 || Crc16(Answer, Answer.Count - 2) != (Answer[Answer.Count - 2] | Answer[Answer.Count - 1] << 8)
                      ? "bad CRC"

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 
 
@@ -20,6 +21,12 @@ public class LogSource
    {
       if (Level <= LogLevel)
          Event_ColorLog?.Invoke(CC, TT + "\n");
+   }
+
+   // Bytes as hex pairs for a log row, e.g. "01 04 00 00"
+   protected static string Hex(byte[] Data)
+   {
+      return BitConverter.ToString(Data).Replace('-', ' ');
    }
 }
 }
