@@ -335,6 +335,7 @@ public partial class MainForm : Form
    {
       var Frm = new AboutForm();
       Frm.ShowDialog();
+      Frm.Dispose();
    }
 
    private void Mmi_Help_ReleaseNotes_Click(object sender, EventArgs e)
@@ -373,7 +374,7 @@ public partial class MainForm : Form
       CydarenSensor.ConnectionSetup(Setup);
 
       // system open
-      if (CydarenSensor.ConnectionOpen())
+      if (!CydarenSensor.ConnectionOpen())
       {
          MessageBox.Show("Neda sa otvorit port " + Setup.PortName, "Error", MessageBoxButtons.OK,
             MessageBoxIcon.Hand);

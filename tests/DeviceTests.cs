@@ -24,13 +24,13 @@ public class DeviceTests
       Assert.Equal(new[] { ConnectionState.Closed }, States.ToArray());
 
       States.Clear();
-      Assert.False(Dev.ConnectionOpen());
+      Assert.True(Dev.ConnectionOpen());
       Dev.ConnectionClose();
       Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Open, ConnectionState.Closed }, States.ToArray());
 
       States.Clear();
       Dev.ConnectionSetup(new CommunicLib.Connections.SerialPortConnection.SerialPortSetup { PortName = "/tmp/mrconfig/none" });
-      Assert.True(Dev.ConnectionOpen());
+      Assert.False(Dev.ConnectionOpen());
       Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Closed }, States.ToArray());
    }
 

@@ -14,9 +14,12 @@ namespace MRconfig.Tests
 public class MainFormTests
 {
    [Fact]
-   public void StartShowsTitleAndStartRows_AddressRuleKeepsLastGoodAddress()
+   public void StartShowsTitleAndStartRows_AddressRuleKeepsLastGoodAddress_PortOpenErrorOnlyOnFailure()
    {
+      var Settings = (System.Configuration.ApplicationSettingsBase)typeof(MainForm).Assembly
+         .GetType("MRconfig1.Properties.Settings").GetProperty("Default").GetValue(null);
       using (var Frm = new MainForm())
+      using (var Boxes = new Timer { Interval = 100 })
       {
          Frm.Show();
          var Rows = (RichTextBox)Frm.Controls.Find("Rtb_Rows", true)[0];
@@ -42,6 +45,25 @@ public class MainFormTests
             Assert.Equal(255, Device.CommAddr);
             Assert.True(Strip.Items["Tsb_AddrError"].Visible);
          }
+
+         // Closes and counts the error boxes that Port Open shows
+         var ErrorBoxes = 0;
+         Boxes.Tick += (S, E) =>
+         {
+            foreach (Form Box in Application.OpenForms)
+               if (Box.Text == "Error") { ErrorBoxes++; Box.Close(); break; }
+         };
+         Boxes.Start();
+         Settings["PortName"] = Stand.SensorPort;
+         Strip.Items["Tsb_ConnOpen"].PerformClick();
+         Stand.WaitFor(() => Strip.Items["Tsb_ConnClose"].Enabled);
+         Assert.Equal(0, ErrorBoxes);
+         Strip.Items["Tsb_ConnClose"].PerformClick();
+
+         Settings["PortName"] = "/tmp/mrconfig/none";
+         Strip.Items["Tsb_ConnOpen"].PerformClick();
+         Assert.Equal(1, ErrorBoxes);
+         Assert.False(Strip.Items["Tsb_ConnClose"].Enabled);
          Frm.Close();
       }
    }

@@ -23,7 +23,7 @@ static class Stand
    {
       var Dev = new MRdevice();
       Dev.ConnectionSetup(new SerialPortConnection.SerialPortSetup { PortName = Port });
-      Assert.False(Dev.ConnectionOpen());
+      Assert.True(Dev.ConnectionOpen());
       Dev.ProtMaster.ProtSetup(0, 0, 0, 300, 2);
       return Dev;
    }

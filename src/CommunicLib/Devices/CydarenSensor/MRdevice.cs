@@ -42,10 +42,10 @@ public class MRdevice : LogSource
       LConn.Setup = Setup;
    }
 
-   // Opens the port; returns true when it could not be opened
+   // Opens the port; returns true when it opened
    public bool ConnectionOpen()
    {
-      return !LConn.Open();
+      return LConn.Open();
    }
 
    public void ConnectionClose()
