@@ -437,10 +437,10 @@ public partial class MainForm : Form
          var Addr = Convert.ToByte(Tst_Addr.Text);
          // Convert.ToByte accepts 0..255 only. Empty, non-numeric or out-of-range text throws and
          // lands in the catch.
-         CydarenSensor.CommAddr = (byte)Addr;
+         CydarenSensor.CommAddr = Addr;
 
          // save changes
-         Properties.Settings.Default.CommAddr = (byte)Addr;
+         Properties.Settings.Default.CommAddr = Addr;
          // Every edit that parses is written to settings straight away.
          Properties.Settings.Default.Save();
 
@@ -460,8 +460,7 @@ public partial class MainForm : Form
       catch (Exception ex)
       {
          // error message
-         var ErrMsg = "Addr Error " + ex.Message + "\n";
-         FLog.RowInsert(System.Drawing.Color.Red, ErrMsg);
+         FLog.RowInsert(System.Drawing.Color.Red, "Addr Error " + ex.Message + "\n");
 
          // warning
          Tsb_AddrWarning.Visible = false;
