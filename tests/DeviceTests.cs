@@ -29,7 +29,7 @@ public class DeviceTests
       Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Open, ConnectionState.Closed }, States.ToArray());
 
       States.Clear();
-      Dev.ConnectionSetup(new CommunicLib.Connections.SerialPortConnection.SerialPortSetup { PortName = "/tmp/mrconfig/none" });
+      Dev.ConnectionSetup(new CommunicLib.Connections.SerialPortConnection.SerialPortSetup { PortName = Stand.NoPort });
       Assert.False(Dev.ConnectionOpen());
       Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Closed }, States.ToArray());
    }

@@ -60,7 +60,7 @@ public class MainFormTests
          Assert.Equal(0, ErrorBoxes);
          Strip.Items["Tsb_ConnClose"].PerformClick();
 
-         Settings["PortName"] = "/tmp/mrconfig/none";
+         Settings["PortName"] = Stand.NoPort;
          Strip.Items["Tsb_ConnOpen"].PerformClick();
          Assert.Equal(1, ErrorBoxes);
          Assert.False(Strip.Items["Tsb_ConnClose"].Enabled);

@@ -17,6 +17,8 @@ static class Stand
    public const string SensorPort = "/tmp/mrconfig/ttyApp";
    public const string TestPort   = "/tmp/mrconfig/ttyTest";
    public const string PeerPort   = "/tmp/mrconfig/ttyPeer";
+   // A port that does not exist, so opening it fails
+   public const string NoPort     = "/tmp/mrconfig/none";
 
    // A device opened on Port, with no wake-up burst, 300 ms timeout and 2 retries
    public static MRdevice DeviceOpen(string Port)
